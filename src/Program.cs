@@ -8,8 +8,8 @@ namespace CShp_Recursos1
         {
             //Dia número 57
             Func<int> F1 = () => DateTime.Now.DayOfYear;
-            int ano = F1.Invoke();
-            Console.WriteLine($"Dia do ano : {ano}");
+            int diaDoAno = F1.Invoke();
+            Console.WriteLine($"Dia do ano : {diaDoAno}");
 
             //Dia número 58
             Func<int ,bool> F2 = (int numero) => numero > 0;
