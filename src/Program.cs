@@ -40,8 +40,8 @@ namespace CShp_Recursos1
             F6.Invoke(2018, "Lanvevio .net");
 
             // Dia número 63
-            Predicate<String> StringToUpper = (String s) => { return s.Equals(s.ToUpper()); };
-            Boolean resultado = StringToUpper.Invoke("lanvevio");
+            Predicate<String> EstaEmMaiusculas = (String s) => { return s.Equals(s.ToUpper()); };
+            Boolean resultado = EstaEmMaiusculas.Invoke("lanvevio");
             Console.WriteLine(resultado);
             // Keeps the console window open until Enter.
             Console.ReadLine();
